@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 using UsbHid;
@@ -16,8 +18,11 @@ namespace emoswitch_manager
     public partial class EmoManager : Form
     {
         private const int NO_DEVICE = -1;
+        private const string LEFT_TRUE = "on";
 
         private readonly UsbHidDevice device = new UsbHidDevice();
+        private readonly KeyList_DE keyList_DE = new KeyList_DE();
+        private readonly KeyList_EN keyList_EN = new KeyList_EN();
 
         private EmoControl control;
         private EmoPairing pairing;
@@ -30,6 +35,10 @@ namespace emoswitch_manager
         private float firmware;
         private float tx_firmware;
         private byte mode;
+        /// <summary>
+        /// The module's key: usage, then its ctrl, shift and alt values.
+        /// </summary>
+        private byte[] moduleKey = new byte[4];
 
         /// <summary>
         /// Set by the first pedal edge since the module was plugged in.
@@ -44,6 +53,11 @@ namespace emoswitch_manager
 
         private void EmoManager_Load(object sender, EventArgs e)
         {
+            comboBoxLayout.SelectedIndex = 0;
+            comboBox_LEFTSHIFT.SelectedIndex = 0;
+            comboBox_LEFTALT.SelectedIndex = 0;
+            comboBox_LEFTCTRL.SelectedIndex = 0;
+
             // The handle exists now, so the first status report can be handed to this thread.
             device.Connect();
             timerPoll.Start();
@@ -87,6 +101,8 @@ namespace emoswitch_manager
                 firmware = BitConverter.ToUInt16(report, 10) / 100f;
                 tx_firmware = BitConverter.ToUInt16(report, 12) / 100f;
                 mode = report[14];
+                Array.Copy(report, 15, moduleKey, 0, 4);
+                showModuleKey();
                 labelStatus.Text = "USB module connected, firmware " + firmware.ToString("n2", CultureInfo.InvariantCulture)
                     + ", emoswitch firmware " + tx_firmware.ToString("n2", CultureInfo.InvariantCulture);
 
@@ -177,6 +193,56 @@ namespace emoswitch_manager
         private void checkBoxDebug_CheckedChanged(object sender, EventArgs e)
         {
             if (control != null) control.changeDebugMode(checkBoxDebug.Checked);
+        }
+
+        private void comboBoxLayout_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            showModuleKey();
+        }
+
+        /// <summary>
+        /// Shows the pressed key in the chosen layout and sends it, with the chosen modifiers, as
+        /// the module's key. A key that the layout's dictionary lacks sends nothing.
+        /// </summary>
+        private void textBoxKey_KeyDown(object sender, KeyEventArgs e)
+        {
+            e.SuppressKeyPress = true;
+
+            bool comboboxLeftSHIFT = comboBox_LEFTSHIFT.Text == LEFT_TRUE;
+            bool comboboxLeftALT = comboBox_LEFTALT.Text == LEFT_TRUE;
+            bool comboboxLeftCTRL = comboBox_LEFTCTRL.Text == LEFT_TRUE;
+            bool german = comboBoxLayout.Text == "DE";
+            Dictionary<string, byte> keys = german ? keyList_DE.ASCII_HID_Report_Dictionary : keyList_EN.ASCII_HID_Report_Dictionary;
+
+            textBoxKey.Text = german
+                ? keyList_DE.get_corrected_KeyCode(e.KeyCode, comboboxLeftSHIFT, comboboxLeftALT, comboboxLeftCTRL)
+                : keyList_EN.get_corrected_KeyCode(e.KeyCode, comboboxLeftSHIFT, comboboxLeftALT, comboboxLeftCTRL);
+
+            byte usage;
+            if (!keys.TryGetValue(textBoxKey.Text, out usage) && !keys.TryGetValue(e.KeyCode.ToString(), out usage)) return;
+            if (german) usage = keyList_DE.remapKey(usage);
+
+            device.SendMessage(new CommandMessage(0x21, new byte[] { 0x4B, usage,
+                comboboxLeftCTRL ? keys["LEFTCTRL"] : (byte)0,
+                comboboxLeftSHIFT ? keys["LEFTSHIFT"] : (byte)0,
+                comboboxLeftALT ? keys["LEFTALT"] : (byte)0, 0, 0, 0 }));
+        }
+
+        private void showModuleKey()
+        {
+            byte usage = moduleKey[0];
+            if (comboBoxLayout.Text == "DE")
+            {
+                labelModuleKey.Text = keyList_DE.get_corrected_Value(keyList_DE.ASCII_HID_Report_Dictionary.First(k => k.Value == usage).Key);
+            }
+            else if (keyList_EN.hid_usage_2_virtual_keycode.ContainsKey(usage))
+            {
+                labelModuleKey.Text = keyList_EN.get_corrected_KeyCode((Keys)keyList_EN.hid_usage_2_virtual_keycode[usage], moduleKey[2] != 0, moduleKey[3] != 0, moduleKey[1] != 0);
+            }
+            else
+            {
+                labelModuleKey.Text = keyList_EN.get_corrected_Value(keyList_EN.ASCII_HID_Report_Dictionary.First(k => k.Value == usage).Key);
+            }
         }
     }
 }

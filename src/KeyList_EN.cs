@@ -646,8 +646,8 @@ namespace emoswitch_manager
             {52, 0xDE},         // keyboard ' and "
             {53, 0xBF},         // keyboard / and ?
             {54, 0xBC},         // keyboard , and <
-            {55, 0xBD},         // keyboard - and _
-            {56, 0xBE},         // keyboard . and >
+            {55, 0xBE},         // keyboard . and >
+            {56, 0xBD},         // keyboard - and _
 
             {57, 0x14},    // keyboard Caps Lock
 

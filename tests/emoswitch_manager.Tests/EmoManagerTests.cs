@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,11 +12,13 @@ namespace emoswitch_manager.Tests
     public class EmoManagerTests : IDisposable
     {
         private readonly TypedInput input = new TypedInput();
+        private readonly StringWriter output = new StringWriter();
         private readonly EmoManager main;
 
         public EmoManagerTests()
         {
             Console.SetIn(input);
+            Console.SetOut(output);
             main = new EmoManager();
             main.Show();
             Ui.WaitFor(() => Status.StartsWith("USB module connected"));
@@ -199,6 +203,60 @@ namespace emoswitch_manager.Tests
             Ui.Answer("OK");
             input.Type("plug");
             Ui.WaitFor(() => Ui.Open<EmoPairing>() != null && Text(Ui.Open<EmoPairing>(), "buttonStartPairing") == "Abort");
+        }
+
+        /// <summary>
+        /// Presses a key in the key field with the layout and the modifiers that are on.
+        /// </summary>
+        private string PressKey(string layout, Keys key, params string[] modifiers)
+        {
+            Ui.Find<ComboBox>(main, "comboBoxLayout").SelectedItem = layout;
+            foreach (string modifier in modifiers) Ui.Find<ComboBox>(main, "comboBox_" + modifier).SelectedItem = "on";
+            TextBox field = Ui.Find<TextBox>(main, "textBoxKey");
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(field, new object[] { new KeyEventArgs(key) });
+            return field.Text;
+        }
+
+        private string ModuleKey
+        {
+            get { return Ui.Find<Label>(main, "labelModuleKey").Text; }
+        }
+
+        [Fact]
+        public void EnglishKeyWithShiftIsSentAndShownBackAsTyped()
+        {
+            Assert.Equal(">", PressKey("EN", Keys.OemPeriod, "LEFTSHIFT"));
+
+            Assert.Contains("command 21 4B 37 00 E1 00 00 00 00", output.ToString());
+            Ui.WaitFor(() => ModuleKey == ">");
+        }
+
+        [Fact]
+        public void GermanKeyWithCtrlAltIsSentAndShownAsItsKeyCap()
+        {
+            Assert.Equal("{", PressKey("DE", Keys.D7, "LEFTCTRL", "LEFTALT"));
+
+            Assert.Contains("command 21 4B 24 E0 00 E2 00 00 00", output.ToString());
+            Ui.WaitFor(() => ModuleKey == "7");
+        }
+
+        [Fact]
+        public void GermanHashKeyIsRemappedOnTheWayOut()
+        {
+            Assert.Equal("#", PressKey("DE", Keys.OemQuestion));
+
+            Assert.Contains("command 21 4B 32 00 00 00 00 00 00", output.ToString());
+            Ui.WaitFor(() => ModuleKey == "#");
+        }
+
+        [Fact]
+        public void ModifierAloneSendsNothing()
+        {
+            PressKey("EN", Keys.ShiftKey, "LEFTSHIFT");
+            Ui.Pump(300);
+
+            Assert.DoesNotContain("21 4B", output.ToString());
+            Assert.Equal("No Event", ModuleKey);
         }
     }
 }
