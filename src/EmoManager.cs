@@ -38,7 +38,7 @@ namespace emoswitch_manager
         /// <summary>
         /// The module's key: usage, then its ctrl, shift and alt values.
         /// </summary>
-        private byte[] moduleKey = new byte[4];
+        private readonly byte[] moduleKey = new byte[4];
 
         /// <summary>
         /// Set by the first pedal edge since the module was plugged in.
