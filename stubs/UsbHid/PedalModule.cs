@@ -75,7 +75,7 @@ namespace UsbHid.USB
         /// <summary>
         /// One action: press [rssi lqi], release [rssi lqi], unplug, plug, firmware USB PEDAL.
         /// </summary>
-        public void Execute(string line)
+        private void Execute(string line)
         {
             string[] words = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0) return;
