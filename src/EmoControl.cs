@@ -97,6 +97,9 @@ namespace emoswitch_manager
                 this.radioButtonKeyboard.CheckedChanged -= new EventHandler(this.radioButtonKeyboard_CheckedChanged);
                 this.radioButtonKeyboard.Checked = true; 
                 this.radioButtonKeyboard.CheckedChanged += new EventHandler(this.radioButtonKeyboard_CheckedChanged);
+
+                this.labelKeyRelease.Enabled = true;
+                this.textBoxCntKeyRelease.Enabled = true;
             }
 
             // Both fields are made equal so getNewCommand does not send this mode back to the

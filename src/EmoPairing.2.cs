@@ -110,7 +110,7 @@ namespace emoswitch_manager
             {
                 req = new UsbHid.USB.Classes.Messaging.CommandMessage(0x21, new byte[] { 0x54, 0, 0, 0, 0, 0, 0, 0 });
                 stopReleasePairing = false;
-                releasePairingOld = true;
+                releasePairingOld = false;
             }
             else if (releasePairingUSBonly)
             {
@@ -224,14 +224,15 @@ namespace emoswitch_manager
                     }
                     break;
                 case UNCONNECTED_USB:
-                    // releasePairingOld is never cleared in this class. After one release-both
-                    // request, this hook and the question mark show on every unconnected update.
+                    // releasePairingOld is cleared only by the stop command of an aborted or
+                    // failed run. Until then, this hook and the question mark show on every
+                    // unconnected update.
                     if (releasePairingOld == true)
                     {
                         ThreadSafe(delegate () { buttonReleaseBoth.Text = "Release Both"; });
                         ThreadSafe(delegate () { hook_ReleaseBoth.Visible = true; });
                         ThreadSafe(delegate () { ask_ReleaseEmoswitch.Visible = true; });
-                        toolTipAskReleaseEmoswitch.SetToolTip(ask_ReleaseEmoswitch, "The process finished correctly, but the current state of the emoswitch can't be verified at this moment.");
+                        ThreadSafe(delegate () { toolTipAskReleaseEmoswitch.SetToolTip(ask_ReleaseEmoswitch, "The process finished correctly, but the current state of the emoswitch can't be verified at this moment."); });
                     }
 
                     ThreadSafe(delegate () { hook_ReleaseUSB.Visible = true; });
@@ -555,9 +556,8 @@ namespace emoswitch_manager
                             //auto pair could mess up this dialog
                             hook_RemoveUSB.Visible = false;
 
-                            // This runs the Abort branch of buttonReleaseEmoswitch_Click only
-                            // while PedalCount is still NO_DEVICE. Otherwise it shows the unplug
-                            // message and sets showTimingNext.
+                            // This runs the Abort branch of buttonReleaseEmoswitch_Click, which
+                            // returns the dialog to its idle look.
                             buttonReleaseEmoswitch.PerformClick();
                         }
                         break;
@@ -606,10 +606,10 @@ namespace emoswitch_manager
 
         private void buttonReleaseEmoswitch_Click(object sender, EventArgs e)
         {
-            // The timed release only runs with no receiver plugged in (NO_DEVICE). Otherwise the
+            // The timed release only starts with no receiver plugged in (NO_DEVICE). Otherwise the
             // user is asked to unplug it, and updateGUI starts the countdown once NO_DEVICE is
-            // reported.
-            if (PedalCount == NO_DEVICE)
+            // reported. Abort ends a running release whatever the receiver state.
+            if (PedalCount == NO_DEVICE || buttonReleaseEmoswitch.Text == "Abort")
             {
                 if (buttonReleaseEmoswitch.Text == "Release Emoswitch")
                 {

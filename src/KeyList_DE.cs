@@ -65,7 +65,7 @@ namespace emoswitch_manager
                     case "OemOpenBrackets":
                         return "ß";
                     case "OemCloseBrackets":
-                        return "";
+                        return "´";
                     case "OemQuestion":
                         return "^";
                     case "Oemcomma":
@@ -73,7 +73,7 @@ namespace emoswitch_manager
                     case "OemPeriod":
                         return ".";
                     case "OemMinus":
-                        return "";
+                        return "-";
                     case "Oemplus":
                         return "+";
                     case "OemBackslash":
@@ -372,7 +372,7 @@ namespace emoswitch_manager
 			{ "D0" , 39 },
 			{ "Return" , 40 },
 			{ "Escape" , 41 },
-			{ "Backspace" , 42 },
+			{ "Back" , 42 },
 			{ "Tab" , 43 },
 			{ "Space" , 44 },
 			{ "OemOpenBrackets" , 45 },
@@ -414,7 +414,7 @@ namespace emoswitch_manager
 			{ "Down" , 81 },
 			{ "Up" , 82 },
 			{ "Num Lock" , 83 },
-			{ "Devide" , 84 },
+			{ "Divide" , 84 },
 			{ "Multiply" , 85 },
 			{ "Subtract" , 86 },
 			{ "Add" , 87 },

@@ -52,7 +52,7 @@ namespace emoswitch_manager
                     return "";
 
                 case "Oemplus":
-                    return "+";
+                    return "=";
                 case "OemBackslash":
                     return "";
                 case "Oem1":
@@ -64,7 +64,7 @@ namespace emoswitch_manager
                 case "Oemtilde":
                     return "";
                 case "OemQuestion":
-                    return "#";
+                    return "/";
                 case "Oemcomma":
                     return ",";
                 case "OemPeriod":
@@ -374,7 +374,7 @@ namespace emoswitch_manager
             {"D0", 39},
             {"Return", 40},
             {"Escape", 41},
-            {"Backspace", 42},
+            {"Back", 42},
             {"Tab", 43},
             {"Space", 44},
             {"OemOpenBrackets", 45},
@@ -422,7 +422,7 @@ namespace emoswitch_manager
             {"Up", 82},
 
             {"Num Lock", 83},
-            {"Devide", 84},
+            {"Divide", 84},
             {"Multiply", 85},
             {"Subtract", 86},
             {"Add", 87},

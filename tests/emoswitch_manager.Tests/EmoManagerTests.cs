@@ -250,6 +250,30 @@ namespace emoswitch_manager.Tests
         }
 
         [Fact]
+        public void GermanMinusAndAccentKeysAreShownBack()
+        {
+            Assert.Equal("-", PressKey("DE", Keys.OemMinus));
+            Ui.WaitFor(() => ModuleKey == "-");
+
+            Assert.Equal("´", PressKey("DE", Keys.OemCloseBrackets));
+            Ui.WaitFor(() => ModuleKey == "´");
+        }
+
+        [Fact]
+        public void BackspaceAndKeypadDivideAreSentInBothLayouts()
+        {
+            foreach (string layout in new[] { "DE", "EN" })
+            {
+                output.GetStringBuilder().Clear();
+                PressKey(layout, Keys.Back);
+                PressKey(layout, Keys.Divide);
+
+                Assert.Contains("command 21 4B 2A 00 00 00 00 00 00", output.ToString());
+                Assert.Contains("command 21 4B 54 00 00 00 00 00 00", output.ToString());
+            }
+        }
+
+        [Fact]
         public void ModifierAloneSendsNothing()
         {
             PressKey("EN", Keys.ShiftKey, "LEFTSHIFT");

@@ -103,6 +103,21 @@ namespace emoswitch_manager.Tests
         }
 
         [Fact]
+        public void AbortEndsTheTimedReleaseWhenAReceiverIsPluggedIn()
+        {
+            Show(2.0f, 2.0f, 0, false);
+            Show(2.0f, 2.0f, -1, false);
+            Button("buttonReleaseEmoswitch").PerformClick();
+            Assert.Equal("Abort", Button("buttonReleaseEmoswitch").Text);
+
+            Show(2.0f, 2.0f, 0, false);
+            using (Ui.Answer("OK")) Button("buttonReleaseEmoswitch").PerformClick();
+
+            Assert.Equal("Release Emoswitch", Button("buttonReleaseEmoswitch").Text);
+            Assert.False(Ui.Find<Label>(pairing, "labelAction").Visible);
+        }
+
+        [Fact]
         public void AllZeroAddressShowsNotAvailable()
         {
             pairing.setAdresses("0x00000000", "0x9ABCDEF0");

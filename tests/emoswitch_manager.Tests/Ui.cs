@@ -53,8 +53,9 @@ namespace emoswitch_manager.Tests
 
         /// <summary>
         /// Clicks the button of this text on the next message box; call it before the box opens.
+        /// Disposing the returned timer stops waiting for a box.
         /// </summary>
-        public static void Answer(string button)
+        public static IDisposable Answer(string button)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
@@ -65,6 +66,7 @@ namespace emoswitch_manager.Tests
                 box.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == button).PerformClick();
             };
             timer.Start();
+            return timer;
         }
 
         public static void CloseAll()
