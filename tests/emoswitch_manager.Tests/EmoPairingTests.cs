@@ -37,8 +37,7 @@ namespace emoswitch_manager.Tests
 
         private void Click(string name, string answer)
         {
-            Ui.Answer(answer);
-            Button(name).PerformClick();
+            using (Ui.Answer(answer)) Button(name).PerformClick();
         }
 
         [Fact]
@@ -111,7 +110,7 @@ namespace emoswitch_manager.Tests
             Assert.Equal("Abort", Button("buttonReleaseEmoswitch").Text);
 
             Show(2.0f, 2.0f, 0, false);
-            using (Ui.Answer("OK")) Button("buttonReleaseEmoswitch").PerformClick();
+            Click("buttonReleaseEmoswitch", "OK");
 
             Assert.Equal("Release Emoswitch", Button("buttonReleaseEmoswitch").Text);
             Assert.False(Ui.Find<Label>(pairing, "labelAction").Visible);
