@@ -1,597 +1,790 @@
+using System;
+using System.Windows.Forms;
+using System.Globalization;
+
 namespace emoswitch_manager
 {
-    partial class EmoPairing
+    public partial class EmoPairing : Form
     {
-        private System.ComponentModel.IContainer components;
+        private const int RETRIGGER_INTERVAL = 6000; //[ms] time between two subsequent pairing-request messages
+        private const int MIN_RETRIGGER_TO_EN_RESET = 1; //minimum factor for delayed pairing-requests
+        private const int MAX_RETRIGGER_TO_EN_RESET = 2; //maximum factor for delayed pairing-requests
+        private const int LOST_MESSAGES_TO_EN_RESET = 5;
+        private const int DELAY = 2;             //[s] delay between inserting battery and pairing-request
 
-        protected override void Dispose(bool disposing)
+        private const int NO_DEVICE = -1;
+        private const int UNCONNECTED_USB = 0;
+        private const int EMOSWITCH_SINGLE = 1;
+        private const int EMOSWITCH_DOUBLE = 2;
+
+        /// <summary>
+        /// Step of timerSearchConnection_Tick, from 0 to 2.
+        /// </summary>
+        byte TimerState;
+        /// <summary>
+        /// Step of the timed release in timerSec_Tick, from 0 to 6.
+        /// </summary>
+        byte tutorial_step;
+
+        /// <summary>
+        /// Milliseconds left in the current step; shared by the timed release and the pairing
+        /// timeout.
+        /// </summary>
+        int countdown;
+
+        /// <summary>
+        /// Shared counter: pushes left in the timed release (from 4) and presses left before a
+        /// release-both run fails (from 32).
+        /// </summary>
+        int cntClicks;
+
+        /// <summary>
+        /// Starts at NO_DEVICE, so before the first setPedalMode the dialog treats the receiver as
+        /// absent.
+        /// </summary>
+        private int PedalCount = -1;
+
+        bool DebugMode;
+
+        bool releasePairingFailed;
+
+        bool showTimingNext = false;
+        bool stopReleasePairing = false;
+        bool releasePairingOld = false;
+        bool releasePairingUSBonly = false;
+        bool restartEmoswitch = false;
+        bool sendDataEmoswitch = false;
+        bool searchEmoswitch = false;
+        bool searchConnectionStarted = false;
+        float firmware = 0;
+        float tx_firmware = 0;
+
+
+        ToolTip toolTipAskReleaseEmoswitch;
+
+        public EmoPairing()
         {
-            if (disposing && (components != null))
+            InitializeComponent();
+
+            // Start with the released-pedal picture on top of its pressed twin.
+            pictureBoxSingle.BringToFront();
+
+            // build step specific information
+            label1.Text = "- Push and hold the pedal for at least " + Convert.ToString(20) + " Seconds";
+            // These counts must match timerSec_Tick: the 20 s hold is countdown 20000 in step 1,
+            // the 4 pushes are cntClicks = 4, and the 8 s hold is countdown 8000 in step 5.
+            label2.Text = "- Push pedal exactly " + Convert.ToString(4) + " times";
+            label3.Text = "- Push and hold the pedal for " + Convert.ToString(8) + " to " + Convert.ToString(10) + " Seconds";
+
+            // ask release emoswitch tooltip, so only the status of the emoswitch hardware can't be verified
+            toolTipAskReleaseEmoswitch = new ToolTip();
+            toolTipAskReleaseEmoswitch.AutoPopDelay = 8000;
+            toolTipAskReleaseEmoswitch.InitialDelay = 1000;
+            toolTipAskReleaseEmoswitch.ReshowDelay = 500;
+            toolTipAskReleaseEmoswitch.RemoveAll();
+            toolTipAskReleaseEmoswitch.ShowAlways = true;
+            toolTipAskReleaseEmoswitch.SetToolTip(buttonReleaseBoth, null);
+        }
+
+        /// <summary>
+        /// Returns at most one pending command per call, or null when none is pending. Each flag is
+        /// cleared as its command is built, so each request goes out once. In the chain, stop wins
+        /// over USB-only release, restart, search and send-data, in that order.
+        /// </summary>
+        public UsbHid.USB.Classes.Messaging.CommandMessage getNewCommand()
+        {
+            UsbHid.USB.Classes.Messaging.CommandMessage req = null;
+
+            // While buttonReleaseBoth reads "Abort", every call builds this command, but a pending
+            // flag in the chain below replaces it. It also sets releasePairingOld, which updateGUI
+            // uses to show the release-both hook once UNCONNECTED_USB is reported.
+            if (buttonReleaseBoth.Text == "Abort")
             {
-                components.Dispose();
+                //reset setup parameters first
+                req = new UsbHid.USB.Classes.Messaging.CommandMessage(0x21, new byte[] { 0x52, 0, 0, 0, 0, 0, 0, 0 });
+                stopReleasePairing = false;
+                releasePairingOld = true;
             }
-            base.Dispose(disposing);
+            
+            if (stopReleasePairing)
+            {
+                req = new UsbHid.USB.Classes.Messaging.CommandMessage(0x21, new byte[] { 0x54, 0, 0, 0, 0, 0, 0, 0 });
+                stopReleasePairing = false;
+                releasePairingOld = false;
+            }
+            else if (releasePairingUSBonly)
+            {
+                req = new UsbHid.USB.Classes.Messaging.CommandMessage(0x21, new byte[] { 0x55, 0, 0, 0, 0, 0, 0, 0 });
+                releasePairingUSBonly = false;
+            }
+            else if (restartEmoswitch)
+            {
+                req = new UsbHid.USB.Classes.Messaging.CommandMessage(0x21, new byte[] { 0x4e, 0, 0, 0, 0, 0, 0, 0 });
+                restartEmoswitch = false;
+            }
+            else if (searchEmoswitch)
+            {
+                req = new UsbHid.USB.Classes.Messaging.CommandMessage(0x21, new byte[] { 0x53, 0, 0, 0, 0, 0, 0, 0 });
+                searchEmoswitch = false;
+            }
+            else if (sendDataEmoswitch)
+            {
+                req = new UsbHid.USB.Classes.Messaging.CommandMessage(0x21, new byte[] { 0x44, 0, 0, 0, 0, 0, 0, 0 });
+                sendDataEmoswitch = false;
+            }
+
+            return req;
         }
 
         /// <summary>
-        /// Button captions set here ("Release Both", "Release Emoswitch", "Start Pairing") double
-        /// as state. EmoPairing compares them with these literals and with "Abort", so renaming a
-        /// caption changes behaviour.
+        /// Rebuilds the dialog from PedalCount, both firmware values and whether a pedal click was
+        /// seen. All hooks are hidden first, so each call shows only the ticks the current state
+        /// earns. Control changes go through ThreadSafe, so any thread may call this.
         /// </summary>
-        private void InitializeComponent()
+        public void updateGUI(bool clickOccurred)
         {
-            this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EmoPairing));
-            this.timerSec = new System.Windows.Forms.Timer(this.components);
-            this.label4 = new System.Windows.Forms.Label();
-            this.groupBoxConnection = new System.Windows.Forms.GroupBox();
-            this.label8 = new System.Windows.Forms.Label();
-            this.label9 = new System.Windows.Forms.Label();
-            this.label_TXFirmware = new System.Windows.Forms.Label();
-            this.label_USBFirmware = new System.Windows.Forms.Label();
-            this.label_AddrEmoswitch = new System.Windows.Forms.Label();
-            this.label10 = new System.Windows.Forms.Label();
-            this.label11 = new System.Windows.Forms.Label();
-            this.label_AddrUSB = new System.Windows.Forms.Label();
-            this.buttonReleaseBoth = new System.Windows.Forms.Button();
-            this.label7 = new System.Windows.Forms.Label();
-            this.buttonReleaseEmoswitch = new System.Windows.Forms.Button();
-            this.hook_PushHold1 = new System.Windows.Forms.PictureBox();
-            this.label5 = new System.Windows.Forms.Label();
-            this.label12 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
-            this.buttonStartPairing = new System.Windows.Forms.Button();
-            this.hook_Push4 = new System.Windows.Forms.PictureBox();
-            this.hook_PushHold2 = new System.Windows.Forms.PictureBox();
-            this.label6 = new System.Windows.Forms.Label();
-            this.labelTimer = new System.Windows.Forms.Label();
-            this.labelAction = new System.Windows.Forms.Label();
-            this.pictureBoxSingleP = new System.Windows.Forms.PictureBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.pictureBoxSingle = new System.Windows.Forms.PictureBox();
-            this.timerSearchConnection = new System.Windows.Forms.Timer(this.components);
-            this.buttonReleaseUSB = new System.Windows.Forms.Button();
-            this.label13 = new System.Windows.Forms.Label();
-            this.hook_ReleaseBoth = new System.Windows.Forms.PictureBox();
-            this.hook_ReleaseUSB = new System.Windows.Forms.PictureBox();
-            this.hook_StartPairing = new System.Windows.Forms.PictureBox();
-            this.hook_InsertUSB = new System.Windows.Forms.PictureBox();
-            this.label14 = new System.Windows.Forms.Label();
-            this.hook_RemoveUSB = new System.Windows.Forms.PictureBox();
-            this.label15 = new System.Windows.Forms.Label();
-            this.ask_ReleaseEmoswitch = new System.Windows.Forms.PictureBox();
-            this.groupBoxConnection.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_PushHold1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_Push4)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_PushHold2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSingleP)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSingle)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_ReleaseBoth)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_ReleaseUSB)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_StartPairing)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_InsertUSB)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_RemoveUSB)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ask_ReleaseEmoswitch)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // timerSec
-            // 
-            this.timerSec.Interval = 1000;
-            this.timerSec.Tick += new System.EventHandler(this.timerSec_Tick);
-            // 
-            // label4
-            // 
-            this.label4.AutoSize = true;
-            this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label4.Location = new System.Drawing.Point(12, 13);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(234, 25);
-            this.label4.TabIndex = 191;
-            this.label4.Text = "Establish a new pairing";
-            // 
-            // groupBoxConnection
-            // 
-            this.groupBoxConnection.Controls.Add(this.label8);
-            this.groupBoxConnection.Controls.Add(this.label9);
-            this.groupBoxConnection.Controls.Add(this.label_TXFirmware);
-            this.groupBoxConnection.Controls.Add(this.label_USBFirmware);
-            this.groupBoxConnection.Controls.Add(this.label_AddrEmoswitch);
-            this.groupBoxConnection.Controls.Add(this.label10);
-            this.groupBoxConnection.Controls.Add(this.label11);
-            this.groupBoxConnection.Controls.Add(this.label_AddrUSB);
-            this.groupBoxConnection.Location = new System.Drawing.Point(361, 9);
-            this.groupBoxConnection.Margin = new System.Windows.Forms.Padding(0);
-            this.groupBoxConnection.Name = "groupBoxConnection";
-            this.groupBoxConnection.Size = new System.Drawing.Size(287, 72);
-            this.groupBoxConnection.TabIndex = 197;
-            this.groupBoxConnection.TabStop = false;
-            this.groupBoxConnection.Text = "Connection";
-            // 
-            // label8
-            // 
-            this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(232, 13);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(49, 13);
-            this.label8.TabIndex = 178;
-            this.label8.Text = "Firmware";
-            // 
-            // label9
-            // 
-            this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(95, 13);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(45, 13);
-            this.label9.TabIndex = 177;
-            this.label9.Text = "Address";
-            // 
-            // label_TXFirmware
-            // 
-            this.label_TXFirmware.AutoSize = true;
-            this.label_TXFirmware.Location = new System.Drawing.Point(253, 42);
-            this.label_TXFirmware.Name = "label_TXFirmware";
-            this.label_TXFirmware.Size = new System.Drawing.Size(28, 13);
-            this.label_TXFirmware.TabIndex = 176;
-            this.label_TXFirmware.Text = "0.00";
-            // 
-            // label_USBFirmware
-            // 
-            this.label_USBFirmware.AutoSize = true;
-            this.label_USBFirmware.Location = new System.Drawing.Point(253, 29);
-            this.label_USBFirmware.Name = "label_USBFirmware";
-            this.label_USBFirmware.Size = new System.Drawing.Size(28, 13);
-            this.label_USBFirmware.TabIndex = 175;
-            this.label_USBFirmware.Text = "0.00";
-            // 
-            // label_AddrEmoswitch
-            // 
-            this.label_AddrEmoswitch.AutoSize = true;
-            this.label_AddrEmoswitch.Location = new System.Drawing.Point(95, 42);
-            this.label_AddrEmoswitch.Name = "label_AddrEmoswitch";
-            this.label_AddrEmoswitch.Size = new System.Drawing.Size(30, 13);
-            this.label_AddrEmoswitch.TabIndex = 167;
-            this.label_AddrEmoswitch.Text = "0x00";
-            // 
-            // label10
-            // 
-            this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(11, 29);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(69, 13);
-            this.label10.TabIndex = 164;
-            this.label10.Text = "USB module:";
-            // 
-            // label11
-            // 
-            this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(11, 42);
-            this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(60, 13);
-            this.label11.TabIndex = 165;
-            this.label11.Text = "emoswitch:";
-            // 
-            // label_AddrUSB
-            // 
-            this.label_AddrUSB.AutoSize = true;
-            this.label_AddrUSB.Location = new System.Drawing.Point(95, 29);
-            this.label_AddrUSB.Name = "label_AddrUSB";
-            this.label_AddrUSB.Size = new System.Drawing.Size(30, 13);
-            this.label_AddrUSB.TabIndex = 166;
-            this.label_AddrUSB.Text = "0x00";
-            // 
-            // buttonReleaseBoth
-            // 
-            this.buttonReleaseBoth.Enabled = false;
-            this.buttonReleaseBoth.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonReleaseBoth.Location = new System.Drawing.Point(411, 84);
-            this.buttonReleaseBoth.Name = "buttonReleaseBoth";
-            this.buttonReleaseBoth.Size = new System.Drawing.Size(237, 41);
-            this.buttonReleaseBoth.TabIndex = 198;
-            this.buttonReleaseBoth.Text = "Release Both";
-            this.buttonReleaseBoth.UseVisualStyleBackColor = true;
-            this.buttonReleaseBoth.Click += new System.EventHandler(this.buttonReleasePairing_Click);
-            // 
-            // label7
-            // 
-            this.label7.AutoSize = true;
-            this.label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label7.Location = new System.Drawing.Point(39, 98);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(357, 18);
-            this.label7.TabIndex = 201;
-            this.label7.Text = "- Release connection of emoswitch and USB module";
-            // 
-            // buttonReleaseEmoswitch
-            // 
-            this.buttonReleaseEmoswitch.Enabled = false;
-            this.buttonReleaseEmoswitch.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonReleaseEmoswitch.Location = new System.Drawing.Point(411, 178);
-            this.buttonReleaseEmoswitch.Name = "buttonReleaseEmoswitch";
-            this.buttonReleaseEmoswitch.Size = new System.Drawing.Size(237, 41);
-            this.buttonReleaseEmoswitch.TabIndex = 194;
-            this.buttonReleaseEmoswitch.Text = "Release Emoswitch";
-            this.buttonReleaseEmoswitch.UseVisualStyleBackColor = true;
-            this.buttonReleaseEmoswitch.Click += new System.EventHandler(this.buttonReleaseEmoswitch_Click);
-            // 
-            // hook_PushHold1
-            // 
-            this.hook_PushHold1.Image = global::emoswitch_manager.Properties.Resources.hook;
-            this.hook_PushHold1.Location = new System.Drawing.Point(49, 246);
-            this.hook_PushHold1.Margin = new System.Windows.Forms.Padding(15, 5, 3, 3);
-            this.hook_PushHold1.Name = "hook_PushHold1";
-            this.hook_PushHold1.Size = new System.Drawing.Size(23, 22);
-            this.hook_PushHold1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.hook_PushHold1.TabIndex = 185;
-            this.hook_PushHold1.TabStop = false;
-            this.hook_PushHold1.Visible = false;
-            // 
-            // label5
-            // 
-            this.label5.AutoSize = true;
-            this.label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label5.Location = new System.Drawing.Point(14, 48);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(274, 16);
-            this.label5.TabIndex = 192;
-            this.label5.Text = "only supported from firmware 2.00 and above";
-            // 
-            // label12
-            // 
-            this.label12.AutoSize = true;
-            this.label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label12.Location = new System.Drawing.Point(39, 192);
-            this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(272, 18);
-            this.label12.TabIndex = 200;
-            this.label12.Text = "- Release connection of emoswitch only";
-            // 
-            // label1
-            // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(78, 252);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(219, 16);
-            this.label1.TabIndex = 188;
-            this.label1.Text = "- this text is controlled in FormLoad()";
-            // 
-            // label3
-            // 
-            this.label3.AutoSize = true;
-            this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label3.Location = new System.Drawing.Point(78, 312);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(219, 16);
-            this.label3.TabIndex = 190;
-            this.label3.Text = "- this text is controlled in FormLoad()";
-            // 
-            // buttonStartPairing
-            // 
-            this.buttonStartPairing.Enabled = false;
-            this.buttonStartPairing.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonStartPairing.Location = new System.Drawing.Point(411, 333);
-            this.buttonStartPairing.Name = "buttonStartPairing";
-            this.buttonStartPairing.Size = new System.Drawing.Size(237, 41);
-            this.buttonStartPairing.TabIndex = 199;
-            this.buttonStartPairing.Text = "Start Pairing";
-            this.buttonStartPairing.UseVisualStyleBackColor = true;
-            this.buttonStartPairing.Click += new System.EventHandler(this.buttonStartPairing_Click);
-            // 
-            // hook_Push4
-            // 
-            this.hook_Push4.Image = global::emoswitch_manager.Properties.Resources.hook;
-            this.hook_Push4.Location = new System.Drawing.Point(49, 276);
-            this.hook_Push4.Margin = new System.Windows.Forms.Padding(15, 5, 3, 3);
-            this.hook_Push4.Name = "hook_Push4";
-            this.hook_Push4.Size = new System.Drawing.Size(23, 22);
-            this.hook_Push4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.hook_Push4.TabIndex = 186;
-            this.hook_Push4.TabStop = false;
-            this.hook_Push4.Visible = false;
-            // 
-            // hook_PushHold2
-            // 
-            this.hook_PushHold2.Image = global::emoswitch_manager.Properties.Resources.hook;
-            this.hook_PushHold2.Location = new System.Drawing.Point(49, 306);
-            this.hook_PushHold2.Margin = new System.Windows.Forms.Padding(15, 5, 3, 3);
-            this.hook_PushHold2.Name = "hook_PushHold2";
-            this.hook_PushHold2.Size = new System.Drawing.Size(23, 22);
-            this.hook_PushHold2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.hook_PushHold2.TabIndex = 187;
-            this.hook_PushHold2.TabStop = false;
-            this.hook_PushHold2.Visible = false;
-            // 
-            // label6
-            // 
-            this.label6.AutoSize = true;
-            this.label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label6.Location = new System.Drawing.Point(39, 347);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(334, 18);
-            this.label6.TabIndex = 193;
-            this.label6.Text = "- Start new pairing between two released modules";
-            // 
-            // labelTimer
-            // 
-            this.labelTimer.AutoSize = true;
-            this.labelTimer.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelTimer.Location = new System.Drawing.Point(510, 687);
-            this.labelTimer.Name = "labelTimer";
-            this.labelTimer.Size = new System.Drawing.Size(45, 31);
-            this.labelTimer.TabIndex = 195;
-            this.labelTimer.Text = "5s";
-            this.labelTimer.Visible = false;
-            // 
-            // labelAction
-            // 
-            this.labelAction.AutoSize = true;
-            this.labelAction.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelAction.Location = new System.Drawing.Point(73, 687);
-            this.labelAction.Name = "labelAction";
-            this.labelAction.Size = new System.Drawing.Size(412, 31);
-            this.labelAction.TabIndex = 196;
-            this.labelAction.Text = "Finished release of connection";
-            this.labelAction.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.labelAction.Visible = false;
-            // 
-            // pictureBoxSingleP
-            // 
-            this.pictureBoxSingleP.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxSingleP.Image")));
-            this.pictureBoxSingleP.Location = new System.Drawing.Point(115, 397);
-            this.pictureBoxSingleP.Name = "pictureBoxSingleP";
-            this.pictureBoxSingleP.Size = new System.Drawing.Size(370, 287);
-            this.pictureBoxSingleP.TabIndex = 183;
-            this.pictureBoxSingleP.TabStop = false;
-            // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(78, 282);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(219, 16);
-            this.label2.TabIndex = 189;
-            this.label2.Text = "- this text is controlled in FormLoad()";
-            // 
-            // pictureBoxSingle
-            // 
-            this.pictureBoxSingle.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxSingle.Image")));
-            this.pictureBoxSingle.Location = new System.Drawing.Point(115, 397);
-            this.pictureBoxSingle.Name = "pictureBoxSingle";
-            this.pictureBoxSingle.Size = new System.Drawing.Size(370, 287);
-            this.pictureBoxSingle.TabIndex = 184;
-            this.pictureBoxSingle.TabStop = false;
-            // 
-            // timerSearchConnection
-            // 
-            this.timerSearchConnection.Interval = 2500;
-            this.timerSearchConnection.Tick += new System.EventHandler(this.timerSearchConnection_Tick);
-            // 
-            // buttonReleaseUSB
-            // 
-            this.buttonReleaseUSB.Enabled = false;
-            this.buttonReleaseUSB.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonReleaseUSB.Location = new System.Drawing.Point(411, 131);
-            this.buttonReleaseUSB.Name = "buttonReleaseUSB";
-            this.buttonReleaseUSB.Size = new System.Drawing.Size(237, 41);
-            this.buttonReleaseUSB.TabIndex = 203;
-            this.buttonReleaseUSB.Text = "Release USB";
-            this.buttonReleaseUSB.UseVisualStyleBackColor = true;
-            this.buttonReleaseUSB.Click += new System.EventHandler(this.buttonReleaseUSB_Click);
-            // 
-            // label13
-            // 
-            this.label13.AutoSize = true;
-            this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label13.Location = new System.Drawing.Point(39, 145);
-            this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(284, 18);
-            this.label13.TabIndex = 204;
-            this.label13.Text = "- Release connection of USB module only";
-            // 
-            // hook_ReleaseBoth
-            // 
-            this.hook_ReleaseBoth.Image = global::emoswitch_manager.Properties.Resources.hook;
-            this.hook_ReleaseBoth.Location = new System.Drawing.Point(10, 98);
-            this.hook_ReleaseBoth.Margin = new System.Windows.Forms.Padding(15, 5, 3, 3);
-            this.hook_ReleaseBoth.Name = "hook_ReleaseBoth";
-            this.hook_ReleaseBoth.Size = new System.Drawing.Size(23, 22);
-            this.hook_ReleaseBoth.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.hook_ReleaseBoth.TabIndex = 205;
-            this.hook_ReleaseBoth.TabStop = false;
-            this.hook_ReleaseBoth.Visible = false;
-            // 
-            // hook_ReleaseUSB
-            // 
-            this.hook_ReleaseUSB.Image = global::emoswitch_manager.Properties.Resources.hook;
-            this.hook_ReleaseUSB.Location = new System.Drawing.Point(10, 145);
-            this.hook_ReleaseUSB.Margin = new System.Windows.Forms.Padding(15, 5, 3, 3);
-            this.hook_ReleaseUSB.Name = "hook_ReleaseUSB";
-            this.hook_ReleaseUSB.Size = new System.Drawing.Size(23, 22);
-            this.hook_ReleaseUSB.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.hook_ReleaseUSB.TabIndex = 206;
-            this.hook_ReleaseUSB.TabStop = false;
-            this.hook_ReleaseUSB.Visible = false;
-            // 
-            // hook_StartPairing
-            // 
-            this.hook_StartPairing.Image = global::emoswitch_manager.Properties.Resources.hook;
-            this.hook_StartPairing.Location = new System.Drawing.Point(10, 347);
-            this.hook_StartPairing.Margin = new System.Windows.Forms.Padding(15, 5, 3, 3);
-            this.hook_StartPairing.Name = "hook_StartPairing";
-            this.hook_StartPairing.Size = new System.Drawing.Size(23, 22);
-            this.hook_StartPairing.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.hook_StartPairing.TabIndex = 207;
-            this.hook_StartPairing.TabStop = false;
-            this.hook_StartPairing.Visible = false;
-            // 
-            // hook_InsertUSB
-            // 
-            this.hook_InsertUSB.Image = global::emoswitch_manager.Properties.Resources.hook;
-            this.hook_InsertUSB.Location = new System.Drawing.Point(49, 370);
-            this.hook_InsertUSB.Margin = new System.Windows.Forms.Padding(15, 5, 3, 3);
-            this.hook_InsertUSB.Name = "hook_InsertUSB";
-            this.hook_InsertUSB.Size = new System.Drawing.Size(23, 22);
-            this.hook_InsertUSB.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.hook_InsertUSB.TabIndex = 208;
-            this.hook_InsertUSB.TabStop = false;
-            this.hook_InsertUSB.Visible = false;
-            // 
-            // label14
-            // 
-            this.label14.AutoSize = true;
-            this.label14.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label14.Location = new System.Drawing.Point(78, 376);
-            this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(126, 16);
-            this.label14.TabIndex = 209;
-            this.label14.Text = "- Insert USB module";
-            // 
-            // hook_RemoveUSB
-            // 
-            this.hook_RemoveUSB.Image = global::emoswitch_manager.Properties.Resources.hook;
-            this.hook_RemoveUSB.Location = new System.Drawing.Point(49, 216);
-            this.hook_RemoveUSB.Margin = new System.Windows.Forms.Padding(15, 5, 3, 3);
-            this.hook_RemoveUSB.Name = "hook_RemoveUSB";
-            this.hook_RemoveUSB.Size = new System.Drawing.Size(23, 22);
-            this.hook_RemoveUSB.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.hook_RemoveUSB.TabIndex = 210;
-            this.hook_RemoveUSB.TabStop = false;
-            this.hook_RemoveUSB.Visible = false;
-            // 
-            // label15
-            // 
-            this.label15.AutoSize = true;
-            this.label15.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label15.Location = new System.Drawing.Point(78, 222);
-            this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(146, 16);
-            this.label15.TabIndex = 211;
-            this.label15.Text = "- Remove USB module";
-            // 
-            // ask_ReleaseEmoswitch
-            // 
-            this.ask_ReleaseEmoswitch.Image = global::emoswitch_manager.Properties.Resources.question;
-            this.ask_ReleaseEmoswitch.InitialImage = global::emoswitch_manager.Properties.Resources.question;
-            this.ask_ReleaseEmoswitch.Location = new System.Drawing.Point(10, 188);
-            this.ask_ReleaseEmoswitch.Margin = new System.Windows.Forms.Padding(15, 5, 3, 3);
-            this.ask_ReleaseEmoswitch.Name = "ask_ReleaseEmoswitch";
-            this.ask_ReleaseEmoswitch.Size = new System.Drawing.Size(23, 22);
-            this.ask_ReleaseEmoswitch.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.ask_ReleaseEmoswitch.TabIndex = 212;
-            this.ask_ReleaseEmoswitch.TabStop = false;
-            this.ask_ReleaseEmoswitch.Visible = false;
-            // 
-            // EmoPairing
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(660, 729);
-            this.Controls.Add(this.ask_ReleaseEmoswitch);
-            this.Controls.Add(this.hook_RemoveUSB);
-            this.Controls.Add(this.label15);
-            this.Controls.Add(this.hook_InsertUSB);
-            this.Controls.Add(this.label14);
-            this.Controls.Add(this.hook_StartPairing);
-            this.Controls.Add(this.hook_ReleaseUSB);
-            this.Controls.Add(this.hook_ReleaseBoth);
-            this.Controls.Add(this.label13);
-            this.Controls.Add(this.buttonReleaseUSB);
-            this.Controls.Add(this.label4);
-            this.Controls.Add(this.groupBoxConnection);
-            this.Controls.Add(this.buttonReleaseBoth);
-            this.Controls.Add(this.label7);
-            this.Controls.Add(this.buttonReleaseEmoswitch);
-            this.Controls.Add(this.hook_PushHold1);
-            this.Controls.Add(this.label5);
-            this.Controls.Add(this.label12);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.buttonStartPairing);
-            this.Controls.Add(this.hook_Push4);
-            this.Controls.Add(this.hook_PushHold2);
-            this.Controls.Add(this.label6);
-            this.Controls.Add(this.labelTimer);
-            this.Controls.Add(this.labelAction);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.pictureBoxSingle);
-            this.Controls.Add(this.pictureBoxSingleP);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "EmoPairing";
-            this.ShowInTaskbar = false;
-            this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Pairing Instructions";
-            this.groupBoxConnection.ResumeLayout(false);
-            this.groupBoxConnection.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_PushHold1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_Push4)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_PushHold2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSingleP)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSingle)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_ReleaseBoth)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_ReleaseUSB)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_StartPairing)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_InsertUSB)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hook_RemoveUSB)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ask_ReleaseEmoswitch)).EndInit();
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            ThreadSafe(delegate () { hook_RemoveUSB.Visible = false; });
+            ThreadSafe(delegate () { hook_InsertUSB.Visible = false; });
+            ThreadSafe(delegate () { hook_ReleaseUSB.Visible = false; });
+            ThreadSafe(delegate () { hook_ReleaseBoth.Visible = false; });
+            ThreadSafe(delegate () { ask_ReleaseEmoswitch.Visible = false; });
+
+            // "n2" with en-US always prints a dot and two decimals; for example, 2.5 becomes
+            // "2.50". A value of 0 means unknown and shows "n.a.".
+            if(tx_firmware!=0) ThreadSafe(delegate () { label_TXFirmware.Text = tx_firmware.ToString("n2", CultureInfo.CreateSpecificCulture("en-US")); });
+            else ThreadSafe(delegate () { label_TXFirmware.Text = "n.a."; });
+            if (firmware != 0) ThreadSafe(delegate () { label_USBFirmware.Text = firmware.ToString("n2", CultureInfo.CreateSpecificCulture("en-US")); });
+            else ThreadSafe(delegate () { label_USBFirmware.Text = "n.a."; });
+
+            // Receivers below firmware 2.00 get no release or pair buttons (see label5). When both
+            // versions are 0, only Release Emoswitch stays enabled.
+            if (firmware < 2.0f)
+            {
+                ThreadSafe(delegate () { buttonReleaseBoth.Enabled = false; });
+
+                if (firmware == 0 & tx_firmware == 0)
+                {
+                    ThreadSafe(delegate () { buttonReleaseEmoswitch.Enabled = true; });
+                    ThreadSafe(delegate () { buttonReleaseEmoswitch.Focus(); });
+                }
+                else
+                {
+                    ThreadSafe(delegate () { buttonReleaseEmoswitch.Enabled = false; });
+                }
+
+                ThreadSafe(delegate () { buttonReleaseUSB.Enabled = false; });
+                ThreadSafe(delegate () { buttonStartPairing.Enabled = false; });
+                ThreadSafe(delegate () { hook_RemoveUSB.Visible = false; });
+                ThreadSafe(delegate () { ask_ReleaseEmoswitch.Visible = false; });
+
+
+                if(PedalCount == NO_DEVICE)
+                {
+                    ThreadSafe(delegate () { hook_RemoveUSB.Visible = true; });
+                }
+                return;
+            }
+
+            switch (PedalCount)
+            {
+                case NO_DEVICE:
+                    ThreadSafe(delegate () { hook_RemoveUSB.Visible = true; });
+                    ThreadSafe(delegate () { buttonReleaseUSB.Enabled = false; });
+
+                    // The user was told to unplug the receiver in buttonReleaseEmoswitch_Click.
+                    // Now that no device is seen, the timed release starts here on its own. This
+                    // block mirrors that handler's Release Emoswitch branch, so the two must stay
+                    // in step.
+                    if (showTimingNext)
+                    {
+                        if (buttonReleaseEmoswitch.Text == "Release Emoswitch")
+                        {
+                            ThreadSafe(delegate () { timerSec.Enabled = true; });
+                            ThreadSafe(delegate () { timerSec.Start(); });
+
+                            tutorial_step = 0;
+
+                            // 4 matches the "Push pedal exactly 4 times" step text.
+                            cntClicks = 4;  //so nutzerdifferenzierung momentan nicht implementiert ist, so bleibt der Code generell auf 4 maligem pedal klicken
+
+                            ThreadSafe(delegate () { buttonReleaseEmoswitch.Text = "Abort"; });
+
+                            countdown = 5000;
+                            ThreadSafe(delegate () { labelTimer.Text = ((float)countdown / 1000).ToString("n0") + "s"; });
+                            ThreadSafe(delegate () { labelAction.Visible = true; });
+                            ThreadSafe(delegate () { labelAction.Text = "Push and hold pedal in:"; });
+                            ThreadSafe(delegate () { labelTimer.Visible = true; });
+                            ThreadSafe(delegate () { labelAction.Left = 93; });
+
+                            ThreadSafe(delegate () { buttonStartPairing.Enabled = false; });
+                        }
+                        // Cleared even when the countdown was already running, so an old request
+                        // cannot start it later.
+                        showTimingNext = false;
+                    }
+                    break;
+                case UNCONNECTED_USB:
+                    // releasePairingOld is cleared only by the stop command of an aborted or
+                    // failed run. Until then, this hook and the question mark show on every
+                    // unconnected update.
+                    if (releasePairingOld == true)
+                    {
+                        ThreadSafe(delegate () { buttonReleaseBoth.Text = "Release Both"; });
+                        ThreadSafe(delegate () { hook_ReleaseBoth.Visible = true; });
+                        ThreadSafe(delegate () { ask_ReleaseEmoswitch.Visible = true; });
+                        ThreadSafe(delegate () { toolTipAskReleaseEmoswitch.SetToolTip(ask_ReleaseEmoswitch, "The process finished correctly, but the current state of the emoswitch can't be verified at this moment."); });
+                    }
+
+                    ThreadSafe(delegate () { hook_ReleaseUSB.Visible = true; });
+
+                    ThreadSafe(delegate () { buttonStartPairing.Enabled = true; });
+                    ThreadSafe(delegate () { buttonStartPairing.Focus(); });
+
+                    ThreadSafe(delegate () { hook_InsertUSB.Visible = true; });
+
+                    ThreadSafe(delegate () { buttonReleaseEmoswitch.Enabled = true; });
+                    break;
+
+                case EMOSWITCH_SINGLE:
+                    // EMOSWITCH_DOUBLE below is handled the same way. Release Both is offered only
+                    // after a click has been seen.
+                    ThreadSafe(delegate () { buttonReleaseBoth.Enabled = clickOccurred; });
+                    ThreadSafe(delegate () { buttonReleaseEmoswitch.Enabled = !clickOccurred; });
+
+                    if (clickOccurred == true)
+                    {
+                        ThreadSafe(delegate () { buttonReleaseBoth.Focus(); });
+                        ThreadSafe(delegate () { buttonReleaseUSB.Enabled = false; });
+                        ThreadSafe(delegate () { hook_ReleaseBoth.Visible = false; });
+                    }
+                    else
+                    {
+                        ThreadSafe(delegate () { buttonReleaseUSB.Enabled = true; });
+                        ThreadSafe(delegate () { buttonReleaseUSB.Focus(); });
+                    }
+                    break;
+
+                case EMOSWITCH_DOUBLE:
+                    ThreadSafe(delegate () { buttonReleaseBoth.Enabled = clickOccurred; });
+                    ThreadSafe(delegate () { buttonReleaseEmoswitch.Enabled = !clickOccurred; });
+
+                    if (clickOccurred == true)
+                    {
+                        ThreadSafe(delegate () { buttonReleaseBoth.Focus(); });
+                        ThreadSafe(delegate () { buttonReleaseUSB.Enabled = false; });
+                        ThreadSafe(delegate () { hook_ReleaseBoth.Visible = false; });
+                    }
+                    else
+                    {
+                        ThreadSafe(delegate () { buttonReleaseUSB.Enabled = true; });
+                        ThreadSafe(delegate () { buttonReleaseUSB.Focus(); });
+                    }
+                    break;
+            }
+        }
+
+        public Boolean shouldBeClosed()
+        {
+            // Returns true once a search has started and PedalCount is above 0, that is
+            // EMOSWITCH_SINGLE or EMOSWITCH_DOUBLE. NO_DEVICE and UNCONNECTED_USB keep the dialog
+            // open.
+            if ((searchConnectionStarted == true) && (PedalCount > 0)) return true;
+            else return false;
         }
 
         /// <summary>
-        /// countdown values in EmoPairing are in milliseconds and shrink by this Interval each
-        /// tick. labelTimer assumes 1000 ms when it shows whole seconds.
+        /// Both arguments must be non-null, because StartsWith on a null string throws
+        /// NullReferenceException.
         /// </summary>
-        private System.Windows.Forms.Timer timerSec;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.GroupBox groupBoxConnection;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.Label label_TXFirmware;
-        private System.Windows.Forms.Label label_USBFirmware;
-        private System.Windows.Forms.Label label_AddrEmoswitch;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label label_AddrUSB;
-        private System.Windows.Forms.Button buttonReleaseBoth;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Button buttonReleaseEmoswitch;
-        private System.Windows.Forms.PictureBox hook_PushHold1;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Button buttonStartPairing;
-        private System.Windows.Forms.PictureBox hook_Push4;
-        private System.Windows.Forms.PictureBox hook_PushHold2;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label labelTimer;
-        private System.Windows.Forms.Label labelAction;
+        public void setAdresses(string ReceiverAddr, string EmoswitchAddr)
+        {
+            if (ReceiverAddr.StartsWith("0x0000000")) ThreadSafe(delegate () { label_AddrUSB.Text = "n.a."; });
+            else ThreadSafe(delegate () { label_AddrUSB.Text = ReceiverAddr; });
+
+            if (EmoswitchAddr.StartsWith("0x0000000")) ThreadSafe(delegate () { label_AddrEmoswitch.Text = "n.a."; ; });
+            else ThreadSafe(delegate () { label_AddrEmoswitch.Text = EmoswitchAddr; ; });
+        }
+
+        public void setPedalMode(int iPedals)
+        {
+            // Nothing changes on screen until the next updateGUI. From firmware 2.00 up, values
+            // other than the four PedalCount constants leave the buttons as they are.
+            PedalCount = iPedals;
+        }
+
+        public void showPedalPress(Boolean state)
+        {
+            if (state)
+            {
+                ThreadSafe(delegate () { pictureBoxSingleP.BringToFront(); });
+
+                // During a release-both run, each press counts down cntClicks, which
+                // buttonReleasePairing_Click set to 32. It stops at 0. At 0 the Abort click queues
+                // the stop command and the error box appears.
+                if (buttonReleaseBoth.Text == "Abort")
+                {
+                    if (cntClicks > 0) cntClicks--;
+                    if (cntClicks == 0)
+                    {
+                        ThreadSafe(delegate () { buttonReleaseBoth.PerformClick(); });
+                        ThreadSafe(delegate () { timerSec.Enabled = true; });
+
+                        if (MessageBox.Show("The release of both modules was not successful.\n" +
+                            "Please check you connection and try again.", "Attention", MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK)
+                        {
+                            ThreadSafe(delegate () { timerSec.Enabled = false; });
+                            return;
+                        }
+                    }
+                }
+            }
+            else
+            {
+                ThreadSafe(delegate () { pictureBoxSingle.BringToFront(); });
+            }
+        }
+
         /// <summary>
-        /// pictureBoxSingleP and pictureBoxSingle share the same bounds, so whichever is brought to
-        /// front shows the pressed or the released pedal.
+        /// Returns the timed release to its idle look, like the Abort branch of
+        /// buttonReleaseEmoswitch_Click, but it does not enable Start Pairing.
         /// </summary>
-        private System.Windows.Forms.PictureBox pictureBoxSingleP;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.PictureBox pictureBoxSingle;
+        public void CancelShowTiming()
+        {
+            ThreadSafe(delegate () { timerSec.Enabled = false; });
+            ThreadSafe(delegate () { buttonReleaseEmoswitch.Text = "Release Emoswitch"; });
+            ThreadSafe(delegate () { pictureBoxSingle.BringToFront(); });
+            ThreadSafe(delegate () { labelAction.Visible = false; });
+            ThreadSafe(delegate () { labelTimer.Visible = false; });
+            ThreadSafe(delegate () { hook_PushHold1.Visible = false; });
+            ThreadSafe(delegate () { hook_Push4.Visible = false; });
+            ThreadSafe(delegate () { hook_PushHold2.Visible = false; });
+
+            ThreadSafe(delegate () { buttonReleaseEmoswitch.Enabled = true; });
+        }
+
+        public void CancelSearching()
+        {
+            ThreadSafe(delegate () { buttonStartPairing.Text = "Start Pairing"; });
+            ThreadSafe(delegate () { timerSearchConnection.Stop(); });
+            ThreadSafe(delegate () { timerSearchConnection.Enabled = false; });
+        }
+
+        public void setFirmware(float firmware, float tx_firmware)
+        {
+            this.firmware = firmware;
+            this.tx_firmware = tx_firmware;
+        }
+
+        //thread save GUI manipuation
+        private void ThreadSafe(MethodInvoker method)
+        {
+            if (InvokeRequired)
+            {
+                // Invoke is synchronous: the caller waits until the UI thread has run the
+                // delegate, so consecutive calls apply in order.
+                Invoke(method);
+            }
+            else
+            {
+                method();
+            }
+        }
+
         /// <summary>
-        /// The 2500 ms Interval set here is replaced with 500 ms when a search starts.
+        /// One tick per second drives two flows that share countdown. The timed release runs while
+        /// buttonReleaseEmoswitch reads "Abort"; otherwise the 30 s pairing timeout runs while
+        /// buttonStartPairing reads "Abort". Each step leaves once countdown is no longer above
+        /// Interval, so a step set to N ms lasts N/1000 ticks.
         /// </summary>
-        private System.Windows.Forms.Timer timerSearchConnection;
-        private System.Windows.Forms.Button buttonReleaseUSB;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.PictureBox hook_ReleaseBoth;
-        private System.Windows.Forms.PictureBox hook_ReleaseUSB;
-        private System.Windows.Forms.PictureBox hook_StartPairing;
-        private System.Windows.Forms.PictureBox hook_InsertUSB;
-        private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.PictureBox hook_RemoveUSB;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.PictureBox ask_ReleaseEmoswitch;
+        private void timerSec_Tick(object sender, EventArgs e)
+        {
+            if (buttonReleaseEmoswitch.Text == "Abort")
+            {
+                switch (tutorial_step)
+                {
+                    case 0: 
+                        // From 5000 the label shows 4s, 3s, 2s and 1s on the next ticks; the fifth
+                        // tick switches to the hold prompt.
+                        if (countdown > timerSec.Interval)
+                        {
+                            countdown -= timerSec.Interval;
+                            labelTimer.Text = ((float)countdown / 1000).ToString("n0") + "s";
+                        }
+                        else
+                        {
+                            tutorial_step++;
+                            pictureBoxSingleP.BringToFront();
+                            labelAction.Text = "Hold pedal please";
+                            labelTimer.Visible = false;
+                            labelAction.Left = 180;
+                            countdown = 20000;
+                        }
+                        break;
+
+                    case 1:
+                        //two dots moving for every second of the wait time (2 x 1s) 
+                        if (countdown > timerSec.Interval)
+                        {
+                            countdown -= timerSec.Interval;
+                            // Starting from 20000, a dot is added at 18000, 16000 … 2000, which
+                            // gives nine dots over the 20-tick hold.
+                            if (countdown % 2000 == 0) labelAction.Text += ".";
+                        }
+                        else
+                        {
+                            hook_PushHold1.Visible = true;
+                            tutorial_step++;
+                            countdown = 1000;
+                            labelTimer.Visible = true;
+                            labelTimer.Text = ((float)countdown / 1000).ToString("n0") + "s";
+                            pictureBoxSingle.BringToFront();
+                            labelAction.Left = 145;
+                            labelAction.Text = "Push pedal " + Convert.ToString(cntClicks) + " times";
+                            labelTimer.Visible = false;
+                        }
+                        break;
+
+                    // With countdown 1000 this step lasts a single tick, showing the released
+                    // picture before step 3 shows the press.
+                    case 2:
+                        //wait for one second
+                        if (countdown > timerSec.Interval)
+                        {
+                            countdown -= timerSec.Interval;
+                        }
+                        else
+                        {
+                            tutorial_step++;
+                            countdown = 1000;
+                            pictureBoxSingleP.BringToFront();
+
+                        }
+                        break;
+
+                    case 3: //now tutorial begins
+
+                        if (countdown > timerSec.Interval)
+                        {
+                            countdown -= timerSec.Interval;
+                        }
+                        else
+                        {
+
+                            //countdown from n to 2 with "push pedal n times" instruction
+                            if (cntClicks > 1)
+                            {
+                                // The label runs 4, 3, 2, 1. Each pass returns to step 2, so the
+                                // released and pressed pictures alternate for one tick each,
+                                // giving four pressed frames. The loop leaves with cntClicks at 1,
+                                // not 0.
+                                cntClicks--;
+                                if (cntClicks > 1) labelAction.Text = "Push pedal " + Convert.ToString(cntClicks) + " times";
+                                else labelAction.Text = "Push pedal " + Convert.ToString(cntClicks) + " time";
+
+                                tutorial_step = 2;
+                                countdown = 1000;
+                                labelTimer.Text = ((float)countdown / 1000).ToString("n0") + "s";
+                                labelAction.Left = 145;
+                            }
+                            else
+                            {
+                                hook_Push4.Visible = true;
+                                tutorial_step++;
+                                countdown = 5000;
+                                labelTimer.Text = ((float)countdown / 1000).ToString("n0") + "s";
+                                labelAction.Text = "Push and hold pedal in:";
+                                labelAction.Left = 93;
+                                labelTimer.Visible = true;
+                            }
+                            pictureBoxSingle.BringToFront();
+                        }
+                        
+                        break;
+
+                    case 4:
+                        if (countdown > timerSec.Interval)
+                        {
+                            countdown -= timerSec.Interval;
+                            labelTimer.Text = ((float)countdown / 1000).ToString("n0") + "s";
+                        }
+                        else
+                        {
+                            tutorial_step++;
+                            pictureBoxSingleP.BringToFront();
+                            labelTimer.Visible = false;
+                            labelAction.Text = "Hold pedal please";
+                            labelAction.Left = 180;
+                            countdown = 8000;
+                        }
+                        break;
+
+                    case 5:
+                        //two dots moving for every second of the wait time (2 x 1s) 
+                        //wait for as long as pariung request is transmitted
+                        if (countdown > timerSec.Interval)
+                        {
+                            countdown -= timerSec.Interval;
+                            // Starting from 8000, dots land at 6000, 4000 and 2000. The step lasts
+                            // 8 ticks, the low end of the 8 to 10 s hold in label3.
+                            if (countdown % 2000 == 0) labelAction.Text += ".";
+                        }
+                        else
+                        {
+                            tutorial_step++;
+                            hook_PushHold2.Visible = true;
+                            pictureBoxSingle.BringToFront();
+                            labelAction.Text = "Finished release of connection";
+                            labelAction.Left = 100;
+                            countdown = 3000;
+                        }
+                        break;
+
+                    case 6: //Countdown to stop count of lost messages
+                        if (countdown > timerSec.Interval)
+                        {
+                            countdown -= timerSec.Interval;
+                        }
+                        else
+                        {
+                            // Disable before PerformClick. If that click shows a message box, its
+                            // modal loop would otherwise keep delivering ticks into this step.
+                            timerSec.Enabled = false;
+
+                            ask_ReleaseEmoswitch.Visible = true;
+                            toolTipAskReleaseEmoswitch.SetToolTip(ask_ReleaseEmoswitch, "If you did everything in the right timing, the module should be released.\nThe current state of the emoswitch can't be verified at this moment.");
+
+                            //auto pair could mess up this dialog
+                            hook_RemoveUSB.Visible = false;
+
+                            // This runs the Abort branch of buttonReleaseEmoswitch_Click, which
+                            // returns the dialog to its idle look.
+                            buttonReleaseEmoswitch.PerformClick();
+                        }
+                        break;
+
+                    default:
+                        tutorial_step = 0; //should never happen because of { timerSec.Enabled = false; } above
+                        break;
+                }
+            }
+            else if (buttonStartPairing.Text == "Abort")
+            {
+                // The countdown of 30000 set in buttonStartPairing_Click gives 30 ticks before the
+                // search is aborted.
+                if (countdown > timerSec.Interval)
+                {
+                    countdown -= timerSec.Interval;
+                }
+                else
+                {
+                    // Disabled before PerformClick and MessageBox.Show, whose modal loop would
+                    // otherwise keep firing ticks and reopen the box.
+                    timerSec.Enabled = false;
+
+                    // The text is "Abort" here, so the click takes the abort branch and queues
+                    // restartEmoswitch.
+                    buttonStartPairing.PerformClick();
+                    MessageBox.Show("No valid connection found. Please try again.\n" +
+                                    "If you're still not able to connect both modules,\n" +
+                                    "please contact drarivia customer support.");
+                }
+            }
+        }
+
+        private void createNewTooltip(Control mycontrol, String text)
+        {
+            ToolTip newToolTip = new ToolTip();
+            newToolTip.AutoPopDelay = 5000;
+            newToolTip.InitialDelay = 1000;
+            newToolTip.ReshowDelay = 500;
+            // Force the ToolTip text to be displayed whether or not the form is active.
+            newToolTip.RemoveAll();
+            newToolTip.ShowAlways = true;
+
+            newToolTip.SetToolTip(mycontrol, text);
+        }
+
+        private void buttonReleaseEmoswitch_Click(object sender, EventArgs e)
+        {
+            // The timed release only starts with no receiver plugged in (NO_DEVICE). Otherwise the
+            // user is asked to unplug it, and updateGUI starts the countdown once NO_DEVICE is
+            // reported. Abort ends a running release whatever the receiver state.
+            if (PedalCount == NO_DEVICE || buttonReleaseEmoswitch.Text == "Abort")
+            {
+                if (buttonReleaseEmoswitch.Text == "Release Emoswitch")
+                {
+                    timerSec.Enabled = true;
+                    timerSec.Start();
+
+                    tutorial_step = 0;
+
+                    cntClicks = 4;  //so nutzerdifferenzierung momentan nicht implementiert ist, so bleibt der Code generell auf 4 maligem pedal klicken
+
+                    buttonReleaseEmoswitch.Text = "Abort";
+
+                    countdown = 5000;
+                    labelTimer.Text = ((float)countdown / 1000).ToString("n0") + "s";
+                    labelAction.Visible = true;
+                    labelAction.Text = "Push and hold pedal in:";
+                    labelTimer.Visible = true;
+                    labelAction.Left = 93;
+
+                    buttonStartPairing.Enabled = false;
+                }
+                else if (buttonReleaseEmoswitch.Text == "Abort")
+                {
+                    timerSec.Enabled = false;
+                    buttonReleaseEmoswitch.Text = "Release Emoswitch";
+                    pictureBoxSingle.BringToFront();
+                    labelAction.Visible = false;
+                    labelTimer.Visible = false;
+                    hook_PushHold1.Visible = false;
+                    hook_Push4.Visible = false;
+                    hook_PushHold2.Visible = false;
+
+                    if (PedalCount == UNCONNECTED_USB)
+                    {
+                        buttonStartPairing.Enabled = true;
+                    }
+                }
+            }
+            else
+            {
+                MessageBox.Show("To ensure correct releasing of the emoswitch disconnect any USB module from an USB slot.");
+                showTimingNext = true;
+            }
+        }
+
+        private void buttonReleasePairing_Click(object sender, EventArgs e)
+        {
+            if (buttonReleaseBoth.Text == "Release Both")
+            {
+                if (MessageBox.Show("Do you really want to release the pairing of the currently connected modules?", "Attention", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+                {
+                    buttonReleaseBoth.Text = "Abort";
+                    labelAction.Visible = true;
+                    // showPedalPress counts 32 presses before the run is treated as failed.
+                    cntClicks = 32;
+                    labelAction.Text = "push pedal multiple times, please";
+                }
+            }
+            else
+            {
+                // The next getNewCommand sends the stop command. Resetting the text also ends that
+                // method's Abort branch.
+                stopReleasePairing = true;
+                buttonReleaseBoth.Text = "Release Both";
+                labelAction.Visible = true;
+                labelAction.Text = "";
+            }
+        }
+
+        private void buttonReleaseUSB_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("Do you really want to release the current USB module from any emoswitch?", "Attention", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+            {
+                // The next getNewCommand sends this once.
+                releasePairingUSBonly = true;
+            }
+        }
+
+        /// <summary>
+        /// This goes through PerformClick, so the confirmation box shows, and a second call while
+        /// searching aborts instead.
+        /// </summary>
+        public void startPairing()
+        {
+            ThreadSafe(delegate () { buttonStartPairing.PerformClick(); });
+        }
+
+        private void buttonStartPairing_Click(object sender, EventArgs e)
+        {
+
+            if (buttonStartPairing.Text == "Start Pairing")
+            {
+                if (MessageBox.Show("Only released emoswitch moduls can be found via the search function.", "Attention", MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.OK)
+                {
+                    // At 500 ms the first search step comes almost at once;
+                    // timerSearchConnection_Tick then sets its own intervals.
+                    timerSearchConnection.Interval = 500;
+                    timerSearchConnection.Enabled = true;
+                    timerSearchConnection.Start();
+                    TimerState = 0;
+
+                    timerSec.Enabled = true;
+
+                    // countdown is shared with the timed release; 30000 gives the 30 s timeout in
+                    // timerSec_Tick.
+                    countdown = 30000;
+                    searchConnectionStarted = true;
+
+                    buttonStartPairing.Text = "Abort";
+                    buttonReleaseEmoswitch.Enabled = false;
+                    labelAction.Visible = true;
+                    pictureBoxSingleP.BringToFront();
+                    labelAction.Text = "Please click any pedal one time";
+                }
+            }
+            else
+            {
+                buttonStartPairing.Text = "Start Pairing";
+                timerSearchConnection.Stop();
+                searchConnectionStarted = false;
+                timerSearchConnection.Enabled = false;
+                // Abort queues a restart command for the next getNewCommand.
+                restartEmoswitch = true;
+                labelAction.Visible = false;
+                buttonReleaseEmoswitch.Enabled = true;
+            }
+        }
+
+        private void timerSearchConnection_Tick(object sender, EventArgs e)
+        {
+            // After the first 500 ms tick the cycle is: prompt for 2 s, queue search and wait 3 s,
+            // queue send-data and wait 3 s, then back to the prompt. That is 8 s per round. Stop
+            // and Start restart each wait with the new Interval.
+            switch (TimerState)
+            {
+                case 0:
+                    timerSearchConnection.Stop();
+                    timerSearchConnection.Interval = 2000;
+                    timerSearchConnection.Start();
+                    TimerState = 1;
+                    pictureBoxSingleP.BringToFront();
+                    labelAction.Text = "Please click any pedal one time";
+                    break;
+
+                case 1:
+                    timerSearchConnection.Stop();
+                    timerSearchConnection.Interval = 3000;
+                    timerSearchConnection.Start();
+                    searchEmoswitch = true;
+                    labelAction.Text = "";
+                    pictureBoxSingle.BringToFront();
+                    TimerState = 2;
+                    break;
+
+                case 2:
+                    timerSearchConnection.Stop();
+                    timerSearchConnection.Interval = 3000;
+                    timerSearchConnection.Start();
+                    sendDataEmoswitch = true;
+
+                    TimerState = 0;
+                    break;
+
+                default:
+                    labelAction.Text = "";
+                    buttonStartPairing.Text = "Start Pairing";
+                    timerSearchConnection.Stop();
+                    searchConnectionStarted = false;
+                    timerSearchConnection.Enabled = false;
+                    restartEmoswitch = true;
+                    labelAction.Visible = false;
+                    pictureBoxSingle.BringToFront();
+                    buttonReleaseEmoswitch.Enabled = true;
+                    break;
+            }
+        }
     }
 }
