@@ -143,7 +143,7 @@ namespace emoswitch_manager
             byte level = 0;
 
             // The number is written on the first bar, so it is visible only while that bar is lit.
-            label_RSSI0.Text = ((byte)value).ToString();
+            label_RSSI0.Text = value.ToString();
 
             // Bar i lights when value > 15 * i, so the thresholds run 0, 15, ... 225. For example,
             // 50 lights bars 0 to 3 (0, 15, 30 and 45 are all below 50). Only values from 226 up
@@ -298,7 +298,7 @@ namespace emoswitch_manager
         {
             byte level = 0;
 
-            label_LQI0.Text = ((byte)value).ToString();
+            label_LQI0.Text = value.ToString();
 
             // Same thresholds as the RSSI bar. The value arrives already inverted by updateData,
             // and the text shows the inverted value, not the raw lqi.

@@ -42,7 +42,7 @@ namespace emoswitch_manager
         /// Starts at NO_DEVICE, so before the first setPedalMode the dialog treats the receiver as
         /// absent.
         /// </summary>
-        private int PedalCount = -1;
+        private int PedalCount = NO_DEVICE;
 
         bool DebugMode;
 
@@ -285,10 +285,10 @@ namespace emoswitch_manager
 
         public Boolean shouldBeClosed()
         {
-            // Returns true once a search has started and PedalCount is above 0, that is
-            // EMOSWITCH_SINGLE or EMOSWITCH_DOUBLE. NO_DEVICE and UNCONNECTED_USB keep the dialog
-            // open.
-            if ((searchConnectionStarted == true) && (PedalCount > 0)) return true;
+            // Returns true once a search has started and PedalCount is above UNCONNECTED_USB,
+            // that is EMOSWITCH_SINGLE or EMOSWITCH_DOUBLE. NO_DEVICE and UNCONNECTED_USB keep the
+            // dialog open.
+            if ((searchConnectionStarted == true) && (PedalCount > UNCONNECTED_USB)) return true;
             else return false;
         }
 
@@ -301,8 +301,8 @@ namespace emoswitch_manager
             if (ReceiverAddr.StartsWith("0x0000000")) ThreadSafe(delegate () { label_AddrUSB.Text = "n.a."; });
             else ThreadSafe(delegate () { label_AddrUSB.Text = ReceiverAddr; });
 
-            if (EmoswitchAddr.StartsWith("0x0000000")) ThreadSafe(delegate () { label_AddrEmoswitch.Text = "n.a."; ; });
-            else ThreadSafe(delegate () { label_AddrEmoswitch.Text = EmoswitchAddr; ; });
+            if (EmoswitchAddr.StartsWith("0x0000000")) ThreadSafe(delegate () { label_AddrEmoswitch.Text = "n.a."; });
+            else ThreadSafe(delegate () { label_AddrEmoswitch.Text = EmoswitchAddr; });
         }
 
         public void setPedalMode(int iPedals)
