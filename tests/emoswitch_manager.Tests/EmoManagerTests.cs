@@ -51,12 +51,6 @@ namespace emoswitch_manager.Tests
             return Ui.Find<Control>(form, name).Text;
         }
 
-        private static void Click(Control form, string button, string answer)
-        {
-            Ui.Answer(answer);
-            Ui.Find<Button>(form, button).PerformClick();
-        }
-
         /// <summary>
         /// Pushes the pedal until the condition holds, as the dialogs ask the user to; fewer than
         /// the 32 pushes after which Release Both gives up with a message box.
@@ -143,7 +137,7 @@ namespace emoswitch_manager.Tests
             input.Type("press");
             Ui.WaitFor(() => releaseBoth.Enabled);
 
-            Click(pairing, "buttonReleaseBoth", "Yes");
+            Ui.Click(pairing, "buttonReleaseBoth", "Yes");
             PushUntil(() => Ui.Find<PictureBox>(pairing, "hook_ReleaseBoth").Visible);
 
             Assert.Equal("Release Both", releaseBoth.Text);
@@ -156,7 +150,7 @@ namespace emoswitch_manager.Tests
         {
             EmoPairing pairing = OpenPairing();
 
-            Click(pairing, "buttonReleaseUSB", "Yes");
+            Ui.Click(pairing, "buttonReleaseUSB", "Yes");
             Ui.WaitFor(() => Ui.Find<PictureBox>(pairing, "hook_ReleaseUSB").Visible);
 
             Assert.Equal("n.a.", Text(pairing, "label_AddrEmoswitch"));
@@ -167,11 +161,11 @@ namespace emoswitch_manager.Tests
         public void StartPairingFindsThePedalAndClosesTheDialog()
         {
             EmoPairing pairing = OpenPairing();
-            Click(pairing, "buttonReleaseUSB", "Yes");
+            Ui.Click(pairing, "buttonReleaseUSB", "Yes");
             Button startPairing = Ui.Find<Button>(pairing, "buttonStartPairing");
             Ui.WaitFor(() => startPairing.Enabled);
 
-            Click(pairing, "buttonStartPairing", "OK");
+            Ui.Click(pairing, "buttonStartPairing", "OK");
             PushUntil(() => pairing.IsDisposed);
 
             pairing = OpenPairing();
@@ -183,7 +177,7 @@ namespace emoswitch_manager.Tests
         {
             EmoPairing pairing = OpenPairing();
             Button releaseEmoswitch = Ui.Find<Button>(pairing, "buttonReleaseEmoswitch");
-            Click(pairing, "buttonReleaseEmoswitch", "OK");
+            Ui.Click(pairing, "buttonReleaseEmoswitch", "OK");
 
             input.Type("unplug");
             Ui.WaitFor(() => Status == "USB module not connected");
@@ -195,7 +189,7 @@ namespace emoswitch_manager.Tests
             Assert.Equal("Release Emoswitch", releaseEmoswitch.Text);
 
             // A module that comes back without a pedal opens the pairing dialog and searches.
-            Click(pairing, "buttonReleaseUSB", "Yes");
+            Ui.Click(pairing, "buttonReleaseUSB", "Yes");
             Ui.WaitFor(() => Text(pairing, "label_AddrEmoswitch") == "n.a.");
             input.Type("unplug");
             Ui.WaitFor(() => Status == "USB module not connected");

@@ -37,7 +37,7 @@ namespace emoswitch_manager.Tests
 
         private void Click(string name, string answer)
         {
-            using (Ui.Answer(answer)) Button(name).PerformClick();
+            Ui.Click(pairing, name, answer);
         }
 
         [Fact]

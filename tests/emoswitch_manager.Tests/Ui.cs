@@ -69,6 +69,14 @@ namespace emoswitch_manager.Tests
             return timer;
         }
 
+        /// <summary>
+        /// Clicks the button and answers the message box that the click opens.
+        /// </summary>
+        public static void Click(Control form, string button, string answer)
+        {
+            using (Answer(answer)) Find<Button>(form, button).PerformClick();
+        }
+
         public static void CloseAll()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Close();
